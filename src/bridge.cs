@@ -21,8 +21,7 @@ namespace slib
        #region  SYNC METHODS
         public int IsComponentReady()
         {
-            int result = 0;
-            return result;
+            return 0;
         }
         public void SendEvent(string evStr, long optInfo)
         {
@@ -33,8 +32,7 @@ namespace slib
         #region ADDITIONAL METHODS
         public int IsSyncReady()
         {
-            int result = 0;
-            return result;
+            return 0;
         }
 
         public void PreloadSync()
@@ -51,8 +49,7 @@ namespace slib
         {
             // An empty JSON object rather than an empty string, so callers that parse this get no
             // fields instead of a parse error.
-            string result = "{}";
-            return result;
+            return "{}";
         }
 
         public void LaunchRater()
