@@ -18,7 +18,7 @@ namespace slib
         {
         }
         #endregion //CONSTRUCTOR
-       #region  SYNC METHODS
+        #region  SYNC METHODS
         public int IsComponentReady()
         {
             return 0;
